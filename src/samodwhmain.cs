@@ -8,11 +8,8 @@ using System.Web.SessionState;     // For Session state management
 using System.Collections.Generic;
 using System.Web.UI;     // For state management
 using System.Web.UI.HtmlControls;
-using Ramco.VW.RT.Web.ClientAPI;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.BLC;
-using Ramco.VW.RT.State.VWScreenList;
 using Ramco.VW.RT.State;
 using System.Data.SqlClient;
 using Plf.Ramco.WebCallout.Interface;
