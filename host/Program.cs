@@ -33,12 +33,13 @@ namespace Host
 				{
 					foreach (MethodInfo miMember in tInterface.GetMethods())
 					{
+						ParameterInfo[] piParams = miMember.GetParameters();
 						object[] oArgs = Arguments(miMember, sScreen, oScreen, ISManager);
 						object oResult = miMember.Invoke(oScreen, oArgs);
 						string sLine = sScreen + " " + tInterface.Name + "." + miMember.Name + "("
-							+ string.Join(", ", miMember.GetParameters().Select(p => p.ParameterType.Name.Replace("`2", "").TrimEnd('&'))) + ") = "
+							+ string.Join(", ", piParams.Select(p => p.ParameterType.Name.Replace("`2", "").TrimEnd('&'))) + ") = "
 							+ (miMember.ReturnType == typeof(void) ? "void" : oResult == null ? "null" : oResult is string ? "\"" + oResult + "\"" : oResult);
-						int nTarget = Array.FindIndex(miMember.GetParameters(), p => p.Name == "sTargetURL");
+						int nTarget = Array.FindIndex(piParams, p => p.Name == "sTargetURL");
 						Console.WriteLine(nTarget < 0 ? sLine : sLine + ", sTargetURL = \"" + oArgs[nTarget] + "\"");
 					}
 				}
