@@ -249,16 +249,14 @@ namespace samodwh_
         }
 
         /// <summary>
-        /// Returns the boxed bool true for every context name, not null. Callers that test for null
-        /// always see a value here.
+        /// Returns null for every context name, as GetContextValue_Start and GetContextValue_End
+        /// do: this class stores no context value.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                // Note the contrast with GetContextValue_Start and GetContextValue_End, which
-                // return null.
-                return true;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1412,9 +1410,8 @@ namespace samodwh_
         }
 
         /// <summary>
-        /// This stage reports its failures under the PreProcess1 text and code ILBO0011, not
-        /// PreProcess2 and ILBO0012, so a message in the list with that code can come from this
-        /// hook.
+        /// This stage reports its failures under the PreProcess2 text and code ILBO0012, as the
+        /// other PreProcess2 stages do.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1424,7 +1421,7 @@ namespace samodwh_
             }
             catch (Exception ex)
             {
-                FillMessageObject("edtintstrgare : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("edtintstrgare : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1437,7 +1434,7 @@ namespace samodwh_
             }
             catch (Exception ex)
             {
-                FillMessageObject("edtintstrgare : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("edtintstrgare : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1524,9 +1521,8 @@ namespace samodwh_
         }
 
         /// <summary>
-        /// This stage reports its failures under the PreProcess1 text and code ILBO0011, not
-        /// PreProcess3 and ILBO0013, so a message in the list with that code can come from this
-        /// hook.
+        /// This stage reports its failures under the PreProcess3 text and code ILBO0013, as the
+        /// other PreProcess3 stages do.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1536,7 +1532,7 @@ namespace samodwh_
             }
             catch (Exception ex)
             {
-                FillMessageObject("edtintstrgare : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("edtintstrgare : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1549,7 +1545,7 @@ namespace samodwh_
             }
             catch (Exception ex)
             {
-                FillMessageObject("edtintstrgare : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("edtintstrgare : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1610,7 +1606,7 @@ namespace samodwh_
         }
 
         /// <summary>
-        /// Returns null, unlike GetContextValue, which returns true.
+        /// Returns null, as GetContextValue does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {

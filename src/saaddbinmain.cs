@@ -303,7 +303,7 @@ namespace samodwh_
         /// <param name="sContextName">Key to get the value.</param>
         public object GetContextValue(string sContextName)
         {
-            try { return true; }
+            try { return null; }
             catch (Exception ex)
             {
                 FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
@@ -1474,7 +1474,7 @@ namespace samodwh_
             }
             catch (Exception ex)
             {
-                FillMessageObject("saaddbinmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("saaddbinmain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1490,7 +1490,7 @@ namespace samodwh_
             }
             catch (Exception ex)
             {
-                FillMessageObject("saaddbinmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("saaddbinmain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
     }
         }
@@ -1589,7 +1589,7 @@ namespace samodwh_
             }
             catch (Exception ex)
             {
-                FillMessageObject("saaddbinmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("saaddbinmain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1604,7 +1604,7 @@ namespace samodwh_
             }
             catch (Exception ex)
             {
-                FillMessageObject("saaddbinmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("saaddbinmain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
     }
         }

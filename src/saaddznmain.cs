@@ -249,15 +249,14 @@ namespace samodwh_
         }
 
         /// <summary>
-        /// The default is true, which differs from GetContextValue_Start/_End/_ErrHdlr, which
-        /// return null. Callers that test the value see a different default depending on which hook
-        /// they reach.
+        /// The default is null, as in GetContextValue_Start/_End/_ErrHdlr: this class stores no
+        /// context value.
         /// </summary>
         public dynamic GetContextValue(string sContextName)
         {
             try
             {
-                return true;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1412,7 +1411,7 @@ namespace samodwh_
             }
             catch (Exception ex)
             {
-                FillMessageObject("saaddznmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("saaddznmain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message,ex);
             }
         }
@@ -1425,7 +1424,7 @@ namespace samodwh_
             }
             catch (Exception ex)
             {
-                FillMessageObject("saaddznmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("saaddznmain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1516,7 +1515,7 @@ namespace samodwh_
             }
             catch (Exception ex)
             {
-                FillMessageObject("saaddznmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("saaddznmain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message,ex);
             }
         }
@@ -1529,7 +1528,7 @@ namespace samodwh_
             }
             catch (Exception ex)
             {
-                FillMessageObject("saaddznmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("saaddznmain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

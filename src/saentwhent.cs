@@ -327,7 +327,7 @@ using System.Collections;
                 FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")","ILBO0014",ex.Message);
                 throw new Exception(ex.Message,ex);
             }            
-            return true;
+            return null;
 		}
 		#endregion
 		
@@ -1798,7 +1798,7 @@ using System.Collections;
             }
             catch(Exception ex)
             {
-				FillMessageObject("saentwhent : PreProcess1()","ILBO0011",ex.Message);
+				FillMessageObject("saentwhent : PreProcess2()","ILBO0012",ex.Message);
                 throw new Exception(ex.Message,ex);
             }            
 
@@ -1814,7 +1814,7 @@ using System.Collections;
             }
             catch(Exception ex)
             {
-				FillMessageObject("saentwhent : PreProcess1()","ILBO0011",ex.Message);
+				FillMessageObject("saentwhent : PreProcess2()","ILBO0012",ex.Message);
                 throw new Exception(ex.Message,ex);
             }            
 
@@ -1930,7 +1930,7 @@ using System.Collections;
             }
             catch(Exception ex)
             {
-				FillMessageObject("saentwhent : PreProcess1()","ILBO0011",ex.Message);
+				FillMessageObject("saentwhent : PreProcess3()","ILBO0013",ex.Message);
                 throw new Exception(ex.Message,ex);
             }            
 
@@ -1946,7 +1946,7 @@ using System.Collections;
             }
             catch(Exception ex)
             {
-				FillMessageObject("saentwhent : PreProcess1()","ILBO0011",ex.Message);
+				FillMessageObject("saentwhent : PreProcess3()","ILBO0013",ex.Message);
                 throw new Exception(ex.Message,ex);
             }            
 

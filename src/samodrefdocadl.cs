@@ -339,15 +339,14 @@ namespace samodwh_
             }
 		}
 		/// <summary>
-		/// Returns a boxed true for every context name, whatever value was set. The
-		/// GetContextValue_* coordinator hooks below return null instead.
+		/// Returns null for every context name, as the GetContextValue_* coordinator hooks below
+		/// do: this class stores no context value.
 		/// </summary>
 		public object GetContextValue(string sContextName)
 		{
             try
             {
-                // The object returned is a boxed bool, not a value looked up by sContextName.
-                return true;
+                return null;
             }
             catch (Exception err)
             {
@@ -1702,7 +1701,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-                FillMessageObject("samodrefdocadl : PreProcess1()", "ILBO0011", err.Message);
+                FillMessageObject("samodrefdocadl : PreProcess2()", "ILBO0012", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -1715,7 +1714,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-                FillMessageObject("samodrefdocadl : PreProcess1()", "ILBO0011", err.Message);
+                FillMessageObject("samodrefdocadl : PreProcess2()", "ILBO0012", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -1812,7 +1811,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-                FillMessageObject("samodrefdocadl : PreProcess1()", "ILBO0011", err.Message);
+                FillMessageObject("samodrefdocadl : PreProcess3()", "ILBO0013", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -1825,7 +1824,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-                FillMessageObject("samodrefdocadl : PreProcess1()", "ILBO0011", err.Message);
+                FillMessageObject("samodrefdocadl : PreProcess3()", "ILBO0013", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }

@@ -378,11 +378,9 @@ namespace samodwh_
 
                 #endregion
 
-                // This instance GetContextValue returns true for any context name.
-                // GetContextValue_Start, _End and _ErrHdlr return null. Code that reads a context
-                // value from this object gets a different default depending on which entry point
-                // it goes through.
-                sContextValue = true;
+                // GetContextValue returns null for any context name, as GetContextValue_Start,
+                // _End and _ErrHdlr do.
+                sContextValue = null;
                 return sContextValue;
             }
             catch (Exception exx)
@@ -1974,8 +1972,7 @@ namespace samodwh_
 		}
 
         /// <summary>
-        /// This hook reports failures under the PreProcess1 name and code ILBO0011, not under
-        /// PreProcess2.
+        /// This hook reports failures under the PreProcess2 name and code ILBO0012.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1990,7 +1987,7 @@ namespace samodwh_
             }
             catch (Exception exx)
             {
-                FillMessageObject("samodwhmain" + " : " + "PreProcess1" + "()", "ILBO0011", exx.Message);
+                FillMessageObject("samodwhmain" + " : " + "PreProcess2" + "()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2008,7 +2005,7 @@ namespace samodwh_
             }
             catch (Exception exx)
             {
-                FillMessageObject("samodwhmain" + " : " + "PreProcess1" + "()", "ILBO0011", exx.Message);
+                FillMessageObject("samodwhmain" + " : " + "PreProcess2" + "()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2126,8 +2123,7 @@ namespace samodwh_
 		}
 
         /// <summary>
-        /// This hook reports failures under the PreProcess1 name and code ILBO0011, not under
-        /// PreProcess3.
+        /// This hook reports failures under the PreProcess3 name and code ILBO0013.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -2142,7 +2138,7 @@ namespace samodwh_
             }
             catch (Exception exx)
             {
-                FillMessageObject("samodwhmain" + " : " + "PreProcess1" + "()", "ILBO0011", exx.Message);
+                FillMessageObject("samodwhmain" + " : " + "PreProcess3" + "()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2160,7 +2156,7 @@ namespace samodwh_
             }
             catch (Exception exx)
             {
-                FillMessageObject("samodwhmain" + " : " + "PreProcess1" + "()", "ILBO0011", exx.Message);
+                FillMessageObject("samodwhmain" + " : " + "PreProcess3" + "()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

@@ -271,9 +271,8 @@ namespace samodwh_ {
 		{
 			try
 			{
-				// This returns boxed true for every context name, while the GetContextValue_*
-				// hooks return null.
-				return true;
+				// This returns null for every context name, as the GetContextValue_* hooks do.
+				return null;
 
 			}
 			catch (System.Exception ex)
@@ -1478,7 +1477,7 @@ namespace samodwh_ {
 			}
 			catch (System.Exception ex)
 			{
-				FillMessageObject("samodznmain : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("samodznmain : PreProcess2()", "ILBO0012", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1492,7 +1491,7 @@ namespace samodwh_ {
 			}
 			catch (System.Exception ex)
 			{
-				FillMessageObject("samodznmain : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("samodznmain : PreProcess2()", "ILBO0012", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1592,7 +1591,7 @@ namespace samodwh_ {
 			}
 			catch (System.Exception ex)
 			{
-				FillMessageObject("samodznmain : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("samodznmain : PreProcess3()", "ILBO0013", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1606,7 +1605,7 @@ namespace samodwh_ {
 			}
 			catch (System.Exception ex)
 			{
-				FillMessageObject("samodznmain : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("samodznmain : PreProcess3()", "ILBO0013", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}

@@ -49,13 +49,14 @@ namespace Tests
 		}
 
 		[Theory, MemberData(nameof(Screens))]
-		public void ContextValueIsTrueAfterItIsSet(string sScreen)
+		public void ContextValueIsNullAsTheScreenKeepsNone(string sScreen)
 		{
 			IContext ctx = (IContext)Program.CreateScreen(sScreen);
 
 			ctx.SetContextValue("ctx", "value");
 
-			Assert.Equal(true, ctx.GetContextValue("ctx"));
+			Assert.Null(ctx.GetContextValue("ctx"));
+			Assert.Null(ctx.GetContextValue("absent"));
 		}
 
 		[Theory, MemberData(nameof(Screens))]
