@@ -163,18 +163,10 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-				// The seven pieces are joined in order into a readable call signature. For
-				// example, control "c1", event "e1" and details "d" give: PerformTask(sControlID =
-				// "c1",  sEventName = "e1", sEventDetails = "d").
-				string[] strArr = new string[7];
-				strArr[0] = "ep_ui_prf : PerformTask(sControlID = \"";
-				strArr[1] = sControlID;
-				strArr[2] = "\",  sEventName = \"";
-				strArr[3] = sEventName;
-				strArr[4] = "\", sEventDetails = \"";
-				strArr[5] = sEventDetails;
-				strArr[6] = "\")";
-                FillMessageObject (string.Concat(strArr), "ILBO0009", err.Message);
+				// The method text is a readable call signature. For example, control "c1", event
+				// "e1" and details "d" give: PerformTask(sControlID = "c1",  sEventName = "e1",
+				// sEventDetails = "d").
+                FillMessageObject ("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 throw new Exception(err.Message, err);
             }
 		}
@@ -196,13 +188,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-				string[] strArr = new string[5];
-				strArr[0] = "ep_ui_prf : GetDataItemInstances(sLinkID = \"";
-				strArr[1] = sLinkID;
-				strArr[2] = "\", sDataItemName = \"";
-				strArr[3] = sDataItemName;
-				strArr[4] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0006", err.Message);
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
                 throw new Exception(err.Message, err);
             }
 		}
@@ -275,13 +261,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-	            string[] strArr = new string[5];
-	            strArr[0] = "ep_ui_prf : GetScreenData(sTabName = \"";
-	            strArr[1] = sTabName;
-	            strArr[2] = "\", nodeScreenInfo = \"";
-	            strArr[3] = nodeScreenInfo.OuterXml;
-	            strArr[4] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0016", err.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new Exception(err.Message, err);
             }
 		}
@@ -296,15 +276,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-	            string[] strArr = new string[7];
-	            strArr[0] = "ep_ui_prf : GetTaskData(sTabName = \"";
-	            strArr[1] = sTabName;
-	            strArr[2] = "\", sTaskName = \"";
-	            strArr[3] = sTaskName;
-	            strArr[4] = "\",  nodeScreenInfo = \"";
-	            strArr[5] = nodeScreenInfo.OuterXml;
-	            strArr[6] = "\" )";
-                FillMessageObject(string.Concat(strArr), "ILBO0017", err.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", err.Message);
                 throw new Exception(err.Message, err);
             }
 		}
@@ -906,13 +878,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-                string[] strArr = new string[5];
-                strArr[0] = "samodrefdocadl : GetDataItemInstances(sLinkID = \"";
-                strArr[1] = sLinkID;
-                strArr[2] = "\", sDataItemName = \"";
-                strArr[3] = sDataItemName;
-                strArr[4] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0006", err.Message);
+                FillMessageObject("samodrefdocadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -925,13 +891,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-                string[] strArr = new string[5];
-                strArr[0] = "samodrefdocadl : GetDataItemInstances(sLinkID = \"";
-                strArr[1] = sLinkID;
-                strArr[2] = "\", sDataItemName = \"";
-                strArr[3] = sDataItemName;
-                strArr[4] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0006", err.Message);
+                FillMessageObject("samodrefdocadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -944,13 +904,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-                string[] strArr = new string[5];
-                strArr[0] = "samodrefdocadl : GetDataItemInstances(sLinkID = \"";
-                strArr[1] = sLinkID;
-                strArr[2] = "\", sDataItemName = \"";
-                strArr[3] = sDataItemName;
-                strArr[4] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0006", err.Message);
+                FillMessageObject("samodrefdocadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -963,13 +917,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-                string[] strArr = new string[5];
-                strArr[0] = "samodrefdocadl : GetDataItemInstances(sLinkID = \"";
-                strArr[1] = sLinkID;
-                strArr[2] = "\", sDataItemName = \"";
-                strArr[3] = sDataItemName;
-                strArr[4] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0006", err.Message);
+                FillMessageObject("samodrefdocadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -982,13 +930,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-                string[] strArr = new string[5];
-                strArr[0] = "samodrefdocadl : GetDataItemInstances(sLinkID = \"";
-                strArr[1] = sLinkID;
-                strArr[2] = "\", sDataItemName = \"";
-                strArr[3] = sDataItemName;
-                strArr[4] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0006", err.Message);
+                FillMessageObject("samodrefdocadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -1001,13 +943,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-                string[] strArr = new string[5];
-                strArr[0] = "samodrefdocadl : GetDataItemInstances(sLinkID = \"";
-                strArr[1] = sLinkID;
-                strArr[2] = "\", sDataItemName = \"";
-                strArr[3] = sDataItemName;
-                strArr[4] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0006", err.Message);
+                FillMessageObject("samodrefdocadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -1138,15 +1074,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-				string[] strArr = new string[7];
-				strArr[0] = "samodrefdocadl : PerformTask(sControlID = \"";
-				strArr[1] = sControlID;
-				strArr[2] = "\",  sEventName = \"";
-				strArr[3] = sEventName;
-				strArr[4] = "\", sEventDetails = \"";
-				strArr[5] = sEventDetails;
-				strArr[6] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0009", err.Message);
+                FillMessageObject("samodrefdocadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 // False is the only signal of failure here, because the exception is not rethrown.
                 return false;
             }
@@ -1162,15 +1090,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-				string[] strArr = new string[7];
-				strArr[0] = "samodrefdocadl : PerformTask(sControlID = \"";
-				strArr[1] = sControlID;
-				strArr[2] = "\",  sEventName = \"";
-				strArr[3] = sEventName;
-				strArr[4] = "\", sEventDetails = \"";
-				strArr[5] = sEventDetails;
-				strArr[6] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0009", err.Message);
+                FillMessageObject("samodrefdocadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
 	    }
@@ -1189,15 +1109,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-				string[] strArr = new string[7];
-				strArr[0] = "samodrefdocadl : PerformTask(sControlID = \"";
-				strArr[1] = sControlID;
-				strArr[2] = "\",  sEventName = \"";
-				strArr[3] = sEventName;
-				strArr[4] = "\", sEventDetails = \"";
-				strArr[5] = sEventDetails;
-				strArr[6] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0009", err.Message);
+                FillMessageObject("samodrefdocadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
 	    }
@@ -1212,15 +1124,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-				string[] strArr = new string[7];
-				strArr[0] = "samodrefdocadl : PerformTask(sControlID = \"";
-				strArr[1] = sControlID;
-				strArr[2] = "\",  sEventName = \"";
-				strArr[3] = sEventName;
-				strArr[4] = "\", sEventDetails = \"";
-				strArr[5] = sEventDetails;
-				strArr[6] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0009", err.Message);
+                FillMessageObject("samodrefdocadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
 	    }
@@ -1238,15 +1142,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-				string[] strArr = new string[7];
-				strArr[0] = "samodrefdocadl : PerformTask(sControlID = \"";
-				strArr[1] = sControlID;
-				strArr[2] = "\",  sEventName = \"";
-				strArr[3] = sEventName;
-				strArr[4] = "\", sEventDetails = \"";
-				strArr[5] = sEventDetails;
-				strArr[6] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0009", err.Message);
+                FillMessageObject("samodrefdocadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
 	    }
@@ -1261,15 +1157,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-				string[] strArr = new string[7];
-				strArr[0] = "samodrefdocadl : PerformTask(sControlID = \"";
-				strArr[1] = sControlID;
-				strArr[2] = "\",  sEventName = \"";
-				strArr[3] = sEventName;
-				strArr[4] = "\", sEventDetails = \"";
-				strArr[5] = sEventDetails;
-				strArr[6] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0009", err.Message);
+                FillMessageObject("samodrefdocadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
 	    }
@@ -1288,15 +1176,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-				string[] strArr = new string[7];
-				strArr[0] = "samodrefdocadl : PerformTask(sControlID = \"";
-				strArr[1] = sControlID;
-				strArr[2] = "\",  sEventName = \"";
-				strArr[3] = sEventName;
-				strArr[4] = "\", sEventDetails = \"";
-				strArr[5] = sEventDetails;
-				strArr[6] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0009", err.Message);
+                FillMessageObject("samodrefdocadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
 	    }
@@ -1311,15 +1191,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-				string[] strArr = new string[7];
-				strArr[0] = "samodrefdocadl : PerformTask(sControlID = \"";
-				strArr[1] = sControlID;
-				strArr[2] = "\",  sEventName = \"";
-				strArr[3] = sEventName;
-				strArr[4] = "\", sEventDetails = \"";
-				strArr[5] = sEventDetails;
-				strArr[6] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0009", err.Message);
+                FillMessageObject("samodrefdocadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
 	    }
@@ -1337,15 +1209,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-				string[] strArr = new string[7];
-				strArr[0] = "samodrefdocadl : PerformTask(sControlID = \"";
-				strArr[1] = sControlID;
-				strArr[2] = "\",  sEventName = \"";
-				strArr[3] = sEventName;
-				strArr[4] = "\", sEventDetails = \"";
-				strArr[5] = sEventDetails;
-				strArr[6] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0009", err.Message);
+                FillMessageObject("samodrefdocadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
 	    }
@@ -1360,15 +1224,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-				string[] strArr = new string[7];
-				strArr[0] = "samodrefdocadl : PerformTask(sControlID = \"";
-				strArr[1] = sControlID;
-				strArr[2] = "\",  sEventName = \"";
-				strArr[3] = sEventName;
-				strArr[4] = "\", sEventDetails = \"";
-				strArr[5] = sEventDetails;
-				strArr[6] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0009", err.Message);
+                FillMessageObject("samodrefdocadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
 	    }
@@ -1386,15 +1242,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-				string[] strArr = new string[7];
-				strArr[0] = "samodrefdocadl : PerformTask(sControlID = \"";
-				strArr[1] = sControlID;
-				strArr[2] = "\",  sEventName = \"";
-				strArr[3] = sEventName;
-				strArr[4] = "\", sEventDetails = \"";
-				strArr[5] = sEventDetails;
-				strArr[6] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0009", err.Message);
+                FillMessageObject("samodrefdocadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
 	    }
@@ -1409,15 +1257,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-				string[] strArr = new string[7];
-				strArr[0] = "samodrefdocadl : PerformTask(sControlID = \"";
-				strArr[1] = sControlID;
-				strArr[2] = "\",  sEventName = \"";
-				strArr[3] = sEventName;
-				strArr[4] = "\", sEventDetails = \"";
-				strArr[5] = sEventDetails;
-				strArr[6] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0009", err.Message);
+                FillMessageObject("samodrefdocadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
 	    }
@@ -1437,13 +1277,7 @@ namespace samodwh_
             {
 	            // The message text embeds the whole screen XML through OuterXml, so its length
 	            // grows with the data pool.
-	            string[] strArr = new string[5];
-	            strArr[0] = "samodrefdocadl : UpdateScreenData(sTabName = \"";
-	            strArr[1] = sTabName;
-	            strArr[2] = "\", nodeScreenInfo =\"";
-	            strArr[3] = nodeScreenInfo.OuterXml;
-	            strArr[4] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0010", err.Message);
+                FillMessageObject("samodrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -1455,13 +1289,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-	            string[] strArr = new string[5];
-	            strArr[0] = "samodrefdocadl : UpdateScreenData(sTabName = \"";
-	            strArr[1] = sTabName;
-	            strArr[2] = "\", nodeScreenInfo =\"";
-	            strArr[3] = nodeScreenInfo.OuterXml;
-	            strArr[4] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0010", err.Message);
+                FillMessageObject("samodrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -1477,13 +1305,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-	            string[] strArr = new string[5];
-	            strArr[0] = "samodrefdocadl : UpdateScreenData(sTabName = \"";
-	            strArr[1] = sTabName;
-	            strArr[2] = "\", nodeScreenInfo =\"";
-	            strArr[3] = nodeScreenInfo.OuterXml;
-	            strArr[4] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0010", err.Message);
+                FillMessageObject("samodrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -1495,13 +1317,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-	            string[] strArr = new string[5];
-	            strArr[0] = "samodrefdocadl : UpdateScreenData(sTabName = \"";
-	            strArr[1] = sTabName;
-	            strArr[2] = "\", nodeScreenInfo =\"";
-	            strArr[3] = nodeScreenInfo.OuterXml;
-	            strArr[4] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0010", err.Message);
+                FillMessageObject("samodrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -1513,13 +1329,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-	            string[] strArr = new string[5];
-	            strArr[0] = "samodrefdocadl : UpdateScreenData(sTabName = \"";
-	            strArr[1] = sTabName;
-	            strArr[2] = "\", nodeScreenInfo =\"";
-	            strArr[3] = nodeScreenInfo.OuterXml;
-	            strArr[4] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0010", err.Message);
+                FillMessageObject("samodrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -1531,13 +1341,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-	            string[] strArr = new string[5];
-	            strArr[0] = "samodrefdocadl : UpdateScreenData(sTabName = \"";
-	            strArr[1] = sTabName;
-	            strArr[2] = "\", nodeScreenInfo =\"";
-	            strArr[3] = nodeScreenInfo.OuterXml;
-	            strArr[4] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0010", err.Message);
+                FillMessageObject("samodrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -1549,13 +1353,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-	            string[] strArr = new string[5];
-	            strArr[0] = "samodrefdocadl : UpdateScreenData(sTabName = \"";
-	            strArr[1] = sTabName;
-	            strArr[2] = "\", nodeScreenInfo =\"";
-	            strArr[3] = nodeScreenInfo.OuterXml;
-	            strArr[4] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0010", err.Message);
+                FillMessageObject("samodrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -1567,13 +1365,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-	            string[] strArr = new string[5];
-	            strArr[0] = "samodrefdocadl : UpdateScreenData(sTabName = \"";
-	            strArr[1] = sTabName;
-	            strArr[2] = "\", nodeScreenInfo =\"";
-	            strArr[3] = nodeScreenInfo.OuterXml;
-	            strArr[4] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0010", err.Message);
+                FillMessageObject("samodrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -2055,13 +1847,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-	            string[] strArr = new string[5];
-	            strArr[0] = "samodrefdocadl : GetScreenData(sTabName = \"";
-	            strArr[1] = sTabName;
-	            strArr[2] = "\", nodeScreenInfo = \"";
-	            strArr[3] = nodeScreenInfo.OuterXml;
-	            strArr[4] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0016", err.Message);
+                FillMessageObject("samodrefdocadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -2073,13 +1859,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-	            string[] strArr = new string[5];
-	            strArr[0] = "samodrefdocadl : GetScreenData(sTabName = \"";
-	            strArr[1] = sTabName;
-	            strArr[2] = "\", nodeScreenInfo = \"";
-	            strArr[3] = nodeScreenInfo.OuterXml;
-	            strArr[4] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0016", err.Message);
+                FillMessageObject("samodrefdocadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -2091,13 +1871,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-	            string[] strArr = new string[5];
-	            strArr[0] = "samodrefdocadl : GetScreenData(sTabName = \"";
-	            strArr[1] = sTabName;
-	            strArr[2] = "\", nodeScreenInfo = \"";
-	            strArr[3] = nodeScreenInfo.OuterXml;
-	            strArr[4] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0016", err.Message);
+                FillMessageObject("samodrefdocadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -2109,13 +1883,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-	            string[] strArr = new string[5];
-	            strArr[0] = "samodrefdocadl : GetScreenData(sTabName = \"";
-	            strArr[1] = sTabName;
-	            strArr[2] = "\", nodeScreenInfo = \"";
-	            strArr[3] = nodeScreenInfo.OuterXml;
-	            strArr[4] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0016", err.Message);
+                FillMessageObject("samodrefdocadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -2127,13 +1895,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-	            string[] strArr = new string[5];
-	            strArr[0] = "samodrefdocadl : GetScreenData(sTabName = \"";
-	            strArr[1] = sTabName;
-	            strArr[2] = "\", nodeScreenInfo = \"";
-	            strArr[3] = nodeScreenInfo.OuterXml;
-	            strArr[4] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0016", err.Message);
+                FillMessageObject("samodrefdocadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -2145,13 +1907,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-	            string[] strArr = new string[5];
-	            strArr[0] = "samodrefdocadl : GetScreenData(sTabName = \"";
-	            strArr[1] = sTabName;
-	            strArr[2] = "\", nodeScreenInfo = \"";
-	            strArr[3] = nodeScreenInfo.OuterXml;
-	            strArr[4] = "\")";
-                FillMessageObject(string.Concat(strArr), "ILBO0016", err.Message);
+                FillMessageObject("samodrefdocadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -2168,15 +1924,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-	            string[] strArr = new string[7];
-	            strArr[0] = "samodrefdocadl : GetTaskData(sTabName = \"";
-	            strArr[1] = sTabName;
-	            strArr[2] = "\", sTaskName = \"";
-	            strArr[3] = sTaskName;
-	            strArr[4] = "\",  nodeScreenInfo = \"";
-	            strArr[5] = nodeScreenInfo.OuterXml;
-	            strArr[6] = "\" )";
-                FillMessageObject(string.Concat(strArr), "ILBO0017", err.Message);
+                FillMessageObject("samodrefdocadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -2188,15 +1936,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-	            string[] strArr = new string[7];
-	            strArr[0] = "samodrefdocadl : GetTaskData(sTabName = \"";
-	            strArr[1] = sTabName;
-	            strArr[2] = "\", sTaskName = \"";
-	            strArr[3] = sTaskName;
-	            strArr[4] = "\",  nodeScreenInfo = \"";
-	            strArr[5] = nodeScreenInfo.OuterXml;
-	            strArr[6] = "\" )";
-                FillMessageObject(string.Concat(strArr), "ILBO0017", err.Message);
+                FillMessageObject("samodrefdocadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -2208,15 +1948,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-	            string[] strArr = new string[7];
-	            strArr[0] = "samodrefdocadl : GetTaskData(sTabName = \"";
-	            strArr[1] = sTabName;
-	            strArr[2] = "\", sTaskName = \"";
-	            strArr[3] = sTaskName;
-	            strArr[4] = "\",  nodeScreenInfo = \"";
-	            strArr[5] = nodeScreenInfo.OuterXml;
-	            strArr[6] = "\" )";
-                FillMessageObject(string.Concat(strArr), "ILBO0017", err.Message);
+                FillMessageObject("samodrefdocadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -2278,11 +2010,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-				string[] strArr = new string[3];
-				strArr[0] = "samodrefdocadl : ExecuteService(sServiceName = \"";
-				strArr[1] = sServiceName;
-				strArr[2] = "\")";            
-                FillMessageObject(string.Concat(strArr), "ILBO0019", err.Message);
+                FillMessageObject("samodrefdocadl : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -2295,11 +2023,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-				string[] strArr = new string[3];
-				strArr[0] = "samodrefdocadl : ExecuteService(sServiceName = \"";
-				strArr[1] = sServiceName;
-				strArr[2] = "\")";            
-                FillMessageObject(string.Concat(strArr), "ILBO0019", err.Message);
+                FillMessageObject("samodrefdocadl : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
@@ -2316,11 +2040,7 @@ namespace samodwh_
             }
             catch (Exception err)
             {
-				string[] strArr = new string[3];
-				strArr[0] = "samodrefdocadl : ExecuteService(sServiceName = \"";
-				strArr[1] = sServiceName;
-				strArr[2] = "\")";            
-                FillMessageObject(string.Concat(strArr), "ILBO0019", err.Message);
+                FillMessageObject("samodrefdocadl : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", err.Message);
                 throw new Exception(err.Message, err);
             }
 	    }
